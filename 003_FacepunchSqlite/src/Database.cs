@@ -22,10 +22,10 @@ namespace Facepunch.Sqlite
             [CallerCount(0)]
             get
             {
-                IntPtr exception;
+                IntPtr exception = default;
                 // Calls the native getter instead of reading the backing field, so any logic in
                 // that getter still applies.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Database.NativeMethodInfoPtr_get_IsConnectionOpen_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Database.NativeMethodInfoPtr_get_IsConnectionOpen_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 // Rethrows any native exception as a managed one right after the call. Without
                 // this check a native failure would pass silently.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -43,9 +43,9 @@ namespace Facepunch.Sqlite
             // this call.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(path);
-            IntPtr exception;
+            IntPtr exception = default;
             // The method returns void, so only the exception pointer is checked.
-            IL2CPP.il2cpp_runtime_invoke(Database.NativeMethodInfoPtr_Open_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(Database.NativeMethodInfoPtr_Open_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -56,9 +56,9 @@ namespace Facepunch.Sqlite
             // Holds the converted table name as the single native argument.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(name);
-            IntPtr exception;
+            IntPtr exception = default;
             // The boolean result is boxed by the native call and unboxed below.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Database.NativeMethodInfoPtr_TableExists_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Database.NativeMethodInfoPtr_TableExists_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -67,9 +67,9 @@ namespace Facepunch.Sqlite
         [CachedScanResults(RefRangeStart = 685978, RefRangeEnd = 685980, XrefRangeStart = 685973, XrefRangeEnd = 685978, MetadataInitTokenRva = 37258620L, MetadataInitFlagRva = 47770001L)]
         public unsafe void Close()
         {
-            IntPtr exception;
+            IntPtr exception = default;
             // Takes no arguments, so null is passed in place of an argument block.
-            IL2CPP.il2cpp_runtime_invoke(Database.NativeMethodInfoPtr_Close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(Database.NativeMethodInfoPtr_Close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -79,10 +79,10 @@ namespace Facepunch.Sqlite
         {
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(query);
-            IntPtr exception;
+            IntPtr exception = default;
             // The query runs in the native layer. Its failures arrive only through the exception
             // pointer checked next.
-            IL2CPP.il2cpp_runtime_invoke(Database.NativeMethodInfoPtr_Execute_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(Database.NativeMethodInfoPtr_Execute_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -92,10 +92,10 @@ namespace Facepunch.Sqlite
         {
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(query);
-            IntPtr exception;
+            IntPtr exception = default;
             // The native call returns the value boxed. It is unboxed and read as a raw pointer to
             // the prepared query.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Database.NativeMethodInfoPtr_Prepare_Private_IntPtr_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Database.NativeMethodInfoPtr_Prepare_Private_IntPtr_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The raw handle goes back to the caller as is. This wrapper neither tracks nor
             // releases it.
@@ -148,8 +148,8 @@ namespace Facepunch.Sqlite
         [CachedScanResults(RefRangeStart = 9214, RefRangeEnd = 10449, XrefRangeStart = 9214, XrefRangeEnd = 10449, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe Database() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Database>.NativeClassPtr))
         {
-            IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(Database.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(Database.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -198,12 +198,12 @@ namespace Facepunch.Sqlite
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 686244, XrefRangeEnd = 686257, MetadataInitTokenRva = 37259260L, MetadataInitFlagRva = 47719669L)]
         public static unsafe Il2CppSystem.Exception Method_Internal_Static_Exception_byref___c__DisplayClass15_0_1_T_PDM_0<T>(ref Database.__c__DisplayClass15_0<T> displayClass)
         {
-            IntPtr exceptionPtr;
+            IntPtr exceptionPtr = default;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
             // The target is a static native method, so no instance pointer is passed. The method
             // pointer is resolved for this T through the generic store class.
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Database.MethodInfoStoreGeneric_Method_Internal_Static_Exception_byref___c__DisplayClass15_0_1_T_PDM_0<T>.Pointer, IntPtr.Zero, (void**)args, out exceptionPtr);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(Database.MethodInfoStoreGeneric_Method_Internal_Static_Exception_byref___c__DisplayClass15_0_1_T_PDM_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             Il2CppSystem.Exception exception;
             // A zero result means the native method returned no exception, so this yields null

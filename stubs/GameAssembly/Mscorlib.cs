@@ -1,5 +1,9 @@
 // Stand-in table of the host's native mscorlib: the base classes, primitives, strings, arrays and
 // exceptions that the proxies of every part build on. Not the real native code.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 using static GameAssembly.Native;
 
 namespace GameAssembly;
@@ -7,7 +11,8 @@ namespace GameAssembly;
 public static unsafe class Mscorlib
 {
     const string A = "mscorlib.dll";
-    public static NClass Object, ValueType, String, Array, Exception, Byte;
+    public static NClass Object, ValueType, String, Array, Exception, Byte, Int32, Type, Dictionary;
+    static readonly Dictionary<NClass, nint> typeObjects = [];
 
     static NClass Value(string name, string field) => Def(A, "System", name, ValueType, true).Fields(field);
 
@@ -23,7 +28,7 @@ public static unsafe class Mscorlib
         Value("Char", "m_value:char");
         Value("Int16", "m_value:short");
         Value("UInt16", "m_value:ushort");
-        Value("Int32", "m_value:int");
+        Int32 = Value("Int32", "m_value:int");
         Value("UInt32", "m_value:uint");
         Value("Int64", "m_value:long");
         Value("UInt64", "m_value:ulong");
@@ -35,5 +40,72 @@ public static unsafe class Mscorlib
         Exception = Def(A, "System", "Exception", Object).Fields("_message")
             .M("get_Message()", (self, args) => At<nint>(self, "_message"));
         Def(A, "System", "SystemException", Exception);
+
+        var handle = Value("RuntimeTypeHandle", "value:nint");
+        Type = Def(A, "System", "Type", Object)
+            .S("internal_from_handle(System.IntPtr)", (self, args) => TypeObject(ClassOfType(*(nint*)args[0])))
+            .M("MakeGenericType(System.Type[])", (self, args) => TypeObject(MakeGeneric(Tag<NClass>(self), Refs(args[0]).Select(Tag<NClass>).ToArray())))
+            .M("get_TypeHandle()", (self, args) => { var type = Tag<NClass>(self).TypePtr; return Box(handle, &type); });
+        Def(A, "System.Reflection", "MethodInfo", Object)
+            .M("MakeGenericMethod(System.Type[])", (self, args) => MethodObject(MakeGenericMethod(Tag<NMethod>(self), Refs(args[0]).Select(Tag<NClass>).ToArray())));
+
+        Dictionary = Def(A, "System.Collections.Generic", "Dictionary`2", Object)
+            .M(".ctor()", (self, args) => { Entries(self); return 0; })
+            .M("Add(TKey,TValue)", (self, args) =>
+            {
+                var types = GenericArgs(self, Dictionary);
+                var key = KeyOf(types[0], args[0]);
+                return Entries(self).TryAdd(key, ValueOf(types[1], args[1])) ? 0 : throw new ArgumentException($"An item with the same key has already been added. Key: {key}");
+            })
+            .M("get_Item(TKey)", (self, args) =>
+            {
+                var key = KeyOf(GenericArgs(self, Dictionary)[0], args[0]);
+                return Entries(self).TryGetValue(key, out var value) ? value : throw new KeyNotFoundException($"The given key '{key}' was not present in the dictionary.");
+            })
+            .M("get_Count()", (self, args) => Box(Entries(self).Count));
+    }
+
+    public static nint TypeObject(NClass c)
+    {
+        lock (typeObjects)
+            return typeObjects.TryGetValue(c, out var o) ? o : typeObjects[c] = Tag(New(Type), c);
+    }
+
+    /// <summary>The type arguments of the instance of a generic definition that the object's class is or derives from.</summary>
+    public static NClass[] GenericArgs(nint obj, NClass def)
+    {
+        for (var c = ClassOf(obj); c != null; c = c.Parent)
+            if (c.GenericDef == def) return c.GenericArgs;
+        throw new InvalidCastException($"{ClassOf(obj)} is no {def}");
+    }
+
+    /// <summary>A dictionary's entries: its keys as managed values, its values as object pointers or boxes.</summary>
+    public static Dictionary<object, nint> Entries(nint dictionary) =>
+        Tag<Dictionary<object, nint>>(dictionary) ?? Tag<Dictionary<object, nint>>(Tag(dictionary, new Dictionary<object, nint>()));
+
+    /// <summary>An argument of the given class as a managed key: a string's text, a value's bytes, an object's pointer.</summary>
+    public static object KeyOf(NClass c, nint arg) =>
+        c == String ? Str(arg) : c.IsValueType ? Convert.ToHexString(new ReadOnlySpan<byte>((void*)arg, c.DataSize)) : arg;
+
+    /// <summary>An argument of the given class as it is stored: an object pointer, or a value boxed.</summary>
+    public static nint ValueOf(NClass c, nint arg) => c.IsValueType ? Box(c, (void*)arg) : arg;
+
+    /// <summary>A native string, box or byte array as the managed value it holds.</summary>
+    public static object ToManaged(nint obj)
+    {
+        if (obj == 0) return null;
+        var c = ClassOf(obj);
+        if (c == String) return Str(obj);
+        if (c.Element == Byte) return Bytes(obj);
+        var data = Unbox(obj);
+        return c.FullName switch
+        {
+            "System.Boolean" => *(bool*)data,
+            "System.Int32" => *(int*)data,
+            "System.Int64" => *(long*)data,
+            "System.Double" => *(double*)data,
+            "System.Single" => *(float*)data,
+            _ => throw new InvalidCastException($"A {c} holds no plain value"),
+        };
     }
 }

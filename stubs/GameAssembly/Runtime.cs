@@ -82,12 +82,14 @@ public static unsafe partial class Native
     static readonly Dictionary<nint, NField> fields = [];
     static readonly Dictionary<nint, NMethod> methods = [];
     static readonly Dictionary<string, NClass> byName = [], byFullName = [], generics = [];
+    static readonly Dictionary<string, NMethod> genericMethods = [];
     static readonly ConcurrentDictionary<nint, object> tags = new();
 
     static Native()
     {
         Mscorlib.Register();
         Cpp2IlInjected.Register();
+        FacepunchSqlite.Register();
     }
 
     /// <summary>A body that does nothing: a constructor that leaves the fields at zero.</summary>
@@ -193,6 +195,19 @@ public static unsafe partial class Native
         }
         foreach (var m in def.Methods) AddMethod(c, m.Token, m.Name, m.Body, m.IsStatic);
         lock (Sync) return generics.TryAdd(key, c) ? c : generics[key];
+    }
+
+    /// <summary>The instance of a generic method for the given type arguments, made once per set.</summary>
+    public static NMethod MakeGenericMethod(NMethod def, NClass[] args)
+    {
+        var key = def.Ptr + "<" + string.Join(",", args.Select(a => a.Ptr));
+        lock (Sync)
+        {
+            if (genericMethods.TryGetValue(key, out var known)) return known;
+            var m = new NMethod { Ptr = Alloc(8), Owner = def.Owner, Token = def.Token, Name = def.Name, Body = def.Body, IsStatic = def.IsStatic, GenericArgs = args };
+            methods[m.Ptr] = m;
+            return genericMethods[key] = m;
+        }
     }
 
     // ---- lookups ------------------------------------------------------------------------------

@@ -31,6 +31,8 @@ public static unsafe class IL2CPP
 
     public static IntPtr il2cpp_object_unbox(IntPtr obj) => Native.Unbox(obj);
 
+    public static IntPtr il2cpp_value_box(IntPtr klass, void* data) => Native.Box(Native.Class(klass), data);
+
     public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc) =>
         Native.Invoke(method, obj, (nint*)param, ref exc);
 

@@ -3,6 +3,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem
 {
@@ -11,6 +12,14 @@ namespace Il2CppSystem
         static Object() => Proxy.Class<Object>("System", "Object");
 
         public Object(IntPtr pointer) : base(pointer) { }
+
+        public static implicit operator Object(string value) => value == null ? null : new Object(IL2CPP.ManagedStringToIl2Cpp(value));
+
+        public static unsafe implicit operator Object(int value) => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, &value));
+
+        public static unsafe implicit operator Object(double value) => new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<double>.NativeClassPtr, &value));
+
+        public static implicit operator Object(byte[] value) => value == null ? null : new Object(new Il2CppStructArray<byte>(value).Pointer);
     }
 
     public class ValueType : Object

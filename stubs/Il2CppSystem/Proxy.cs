@@ -5,6 +5,7 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem;
@@ -16,6 +17,12 @@ internal static unsafe class Proxy
         Il2CppClassPointerStore<T>.NativeClassPtr = IL2CPP.GetIl2CppClass(assembly, ns, name);
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<T>.NativeClassPtr);
     }
+
+    /// <summary>Sets T's class to the instance of a native generic definition for the type arguments.</summary>
+    public static void Generic<T>(string ns, string name, params System.Type[] typeArguments) =>
+        Il2CppClassPointerStore<T>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(
+            Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", ns, name)))
+                .MakeGenericType(new Il2CppReferenceArray<Type>(Array.ConvertAll(typeArguments, Il2CppType.From))).TypeHandle.value);
 
     public static IntPtr Method<T>(string name, params string[] argTypes) =>
         IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<T>.NativeClassPtr, false, name, "", argTypes);

@@ -1,0 +1,9 @@
+namespace Il2CppSystem.Transactions;
+
+public enum TransactionStatus
+{
+	Active,
+	Committed,
+	Aborted,
+	InDoubt
+}
