@@ -2,6 +2,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2Cpp;
 
 /// <summary>
 /// Managed wrapper over a native platform-service object. Each member resolves the native override

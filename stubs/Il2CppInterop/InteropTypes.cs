@@ -1,6 +1,8 @@
 // Stand-in for the Il2CppInterop runtime library: the proxy base type, the array proxies, the
 // object pool and delegate conversion, written from the parts' calls.
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using GameAssembly;
 using Il2CppInterop.Runtime.Runtime;
@@ -19,7 +21,7 @@ namespace Il2CppInterop.Runtime.InteropTypes
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 {
     /// <summary>A native array of values, read and written in place.</summary>
-    public unsafe class Il2CppStructArray<T>(IntPtr pointer) : Il2CppObjectBase(pointer) where T : unmanaged
+    public unsafe class Il2CppStructArray<T>(IntPtr pointer) : Il2CppObjectBase(pointer), IEnumerable<T> where T : unmanaged
     {
         public Il2CppStructArray(T[] values) : this(Native.NewArray(Native.Class(Il2CppClassPointerStore<T>.NativeClassPtr), values.Length)) =>
             values.CopyTo(new Span<T>((void*)Native.Elements(Pointer), values.Length));
@@ -33,6 +35,13 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         }
 
         public static implicit operator Il2CppStructArray<T>(T[] values) => values == null ? null : new Il2CppStructArray<T>(values);
+
+        public IEnumerator<T> GetEnumerator()
+        {
+            for (var i = 0; i < Length; i++) yield return this[i];
+        }
+
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     /// <summary>A native array of object references, read and written in place.</summary>
