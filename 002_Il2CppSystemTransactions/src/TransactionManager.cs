@@ -47,6 +47,7 @@ public abstract class TransactionManager : Object
 	static TransactionManager()
 	{
 		Il2CppClassPointerStore<TransactionManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.Transactions.dll", "System.Transactions", "TransactionManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TransactionManager>.NativeClassPtr);
 		NativeFieldInfoPtr_defaultTimeout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TransactionManager>.NativeClassPtr, "defaultTimeout");
 		NativeFieldInfoPtr_maxTimeout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TransactionManager>.NativeClassPtr, "maxTimeout");
 		NativeMethodInfoPtr_get_DefaultTimeout_Public_Static_get_TimeSpan_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransactionManager>.NativeClassPtr, 100663342);

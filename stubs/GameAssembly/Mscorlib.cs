@@ -40,6 +40,11 @@ public static unsafe class Mscorlib
         Exception = Def(A, "System", "Exception", Object).Fields("_message")
             .M("get_Message()", (self, args) => At<nint>(self, "_message"));
         Def(A, "System", "SystemException", Exception);
+        Def(A, "System", "EventArgs", Object);
+        Def(A, "System.Runtime.Serialization", "SerializationInfo", Object)
+            .M(".ctor()", (self, args) => { Tag(self, new Dictionary<string, nint>()); return 0; })
+            .M("AddValue(System.String,System.Object)", (self, args) => { Tag<Dictionary<string, nint>>(self)[Str(args[0])] = args[1]; return 0; });
+        Def(A, "System.Runtime.Serialization", "StreamingContext", ValueType, true).Fields("m_additionalContext m_state:int");
 
         var handle = Value("RuntimeTypeHandle", "value:nint");
         Type = Def(A, "System", "Type", Object)

@@ -89,6 +89,7 @@ public static unsafe partial class Native
     {
         Mscorlib.Register();
         Cpp2IlInjected.Register();
+        SystemTransactions.Register();
         FacepunchSqlite.Register();
     }
 
