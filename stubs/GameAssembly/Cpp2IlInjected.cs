@@ -14,6 +14,6 @@ static unsafe class Cpp2IlInjected
         Def(A, N, "MetadataOffsetAttribute", attribute).Fields("Offset").M(".ctor()", Nothing);
         Def(A, N, "TokenAttribute", attribute).Fields("Token").M(".ctor()", Nothing);
         Def(A, N, "AnalysisFailedException", Mscorlib.Exception)
-            .M(".ctor(System.String)", (self, args) => At<nint>(self, "_message") = args[0]);
+            .M(".ctor(System.String)", Set("_message"));
     }
 }

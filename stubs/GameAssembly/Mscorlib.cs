@@ -42,9 +42,28 @@ public static unsafe class Mscorlib
         Def(A, "System", "SystemException", Exception);
         Def(A, "System", "EventArgs", Object);
         Def(A, "System.Runtime.Serialization", "SerializationInfo", Object)
-            .M(".ctor()", (self, args) => { Tag(self, new Dictionary<string, nint>()); return 0; })
+            .M(".ctor()", (self, args) => Keep(self, new Dictionary<string, nint>()))
             .M("AddValue(System.String,System.Object)", (self, args) => { Tag<Dictionary<string, nint>>(self)[Str(args[0])] = args[1]; return 0; });
         Def(A, "System.Runtime.Serialization", "StreamingContext", ValueType, true).Fields("m_additionalContext m_state:int");
+
+        var stream = Def(A, "System.IO", "Stream", Object);
+        Def(A, "System.IO", "FileStream", stream);
+        Def(A, "System.IO", "BinaryReader", Object);
+        Def(A, "System.IO", "MemoryStream", stream)
+            .M(".ctor()", (self, args) => Keep(self, new System.IO.MemoryStream()))
+            .M(".ctor(System.Byte[])", (self, args) => Keep(self, new System.IO.MemoryStream(Bytes(args[0]) ?? throw new ArgumentNullException("buffer"))))
+            .M("ToArray()", (self, args) => Bytes(Tag<System.IO.MemoryStream>(self).ToArray()));
+
+        var @delegate = Def(A, "System", "Delegate", Object)
+            .S("Combine(System.Delegate,System.Delegate)", (self, args) =>
+                args[0] == 0 ? args[1] : args[1] == 0 ? args[0]
+                : Tag(New(ClassOf(args[0])), Tag<DelegateEntry[]>(args[0]).Concat(Tag<DelegateEntry[]>(args[1])).ToArray()))
+            .S("Remove(System.Delegate,System.Delegate)", (self, args) => Remove(args[0], args[1]));
+        var multicast = Def(A, "System", "MulticastDelegate", @delegate);
+        Def(A, "System", "Action`1", multicast);
+        Def(A, "System", "Action`2", multicast);
+        Def(A, "System", "Func`2", multicast);
+        Def(A, "System.Collections.Generic", "HashSet`1", Object);
 
         var handle = Value("RuntimeTypeHandle", "value:nint");
         Type = Def(A, "System", "Type", Object)
@@ -68,6 +87,21 @@ public static unsafe class Mscorlib
                 return Entries(self).TryGetValue(key, out var value) ? value : throw new KeyNotFoundException($"The given key '{key}' was not present in the dictionary.");
             })
             .M("get_Count()", (self, args) => Box(Entries(self).Count));
+    }
+
+    /// <summary>Delegate.Remove: the last run of the value's entries leaves the source's list; no entry left gives 0.</summary>
+    static nint Remove(nint source, nint value)
+    {
+        if (source == 0 || value == 0) return source;
+        var list = Tag<DelegateEntry[]>(source);
+        var remove = Tag<DelegateEntry[]>(value);
+        for (var i = list.Length - remove.Length; i >= 0; i--)
+        {
+            if (!remove.Select((e, k) => e.Source.Equals(list[i + k].Source)).All(same => same)) continue;
+            var rest = list.Take(i).Concat(list.Skip(i + remove.Length)).ToArray();
+            return rest.Length == 0 ? 0 : Tag(New(ClassOf(source)), rest);
+        }
+        return source;
     }
 
     public static nint TypeObject(NClass c)

@@ -91,6 +91,7 @@ public static unsafe partial class Native
         Cpp2IlInjected.Register();
         SystemTransactions.Register();
         FacepunchSqlite.Register();
+        RustDemo.Register();
     }
 
     /// <summary>A body that does nothing: a constructor that leaves the fields at zero.</summary>
@@ -370,6 +371,22 @@ public static unsafe partial class Native
         tags[obj] = value;
         return obj;
     }
+
+    /// <summary>Keeps managed state beside a new object; returns 0, a constructor's result.</summary>
+    public static nint Keep(nint obj, object state)
+    {
+        Tag(obj, state);
+        return 0;
+    }
+
+    /// <summary>A getter of a reference field.</summary>
+    public static Body Get(string field) => (self, args) => At<nint>(self, field);
+
+    /// <summary>A getter of a value field; the value comes back boxed.</summary>
+    public static Body Get<T>(string field) where T : unmanaged => (self, args) => Box(At<T>(self, field));
+
+    /// <summary>A setter of a reference field.</summary>
+    public static Body Set(string field) => (self, args) => At<nint>(self, field) = args[0];
 
     public static nint Str(string s)
     {

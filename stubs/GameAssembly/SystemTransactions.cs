@@ -14,7 +14,7 @@ static unsafe class SystemTransactions
         const string A = "System.Transactions.dll", N = "System.Transactions";
         var exception = Def(A, N, "TransactionException", Class("System.SystemException"))
             .M(0x06000028, ".ctor", (self, args) => SetMessage(self, new System.Transactions.TransactionException().Message))
-            .M(0x06000029, ".ctor(String)", (self, args) => At<nint>(self, "_message") = args[0])
+            .M(0x06000029, ".ctor(String)", Set("_message"))
             .M(0x0600002A, ".ctor(SerializationInfo,StreamingContext)", Restore);
         Def(A, N, "TransactionAbortedException", exception)
             .M(0x06000024, ".ctor", (self, args) => SetMessage(self, new System.Transactions.TransactionAbortedException().Message))
@@ -22,7 +22,7 @@ static unsafe class SystemTransactions
         Def(A, N, "Transaction", Mscorlib.Object);
         Def(A, N, "TransactionEventArgs", Class("System.EventArgs")).Fields("transaction")
             .M(0x06000026, ".ctor", Nothing)
-            .M(0x06000027, ".ctor(Transaction)", (self, args) => At<nint>(self, "transaction") = args[0]);
+            .M(0x06000027, ".ctor(Transaction)", Set("transaction"));
         Def(A, N, "TransactionInformation", Mscorlib.Object).Fields("status:int")
             .M(0x0600002B, "get_Status", (self, args) => Box(At<int>(self, "status")));
         var manager = Def(A, N, "TransactionManager", Mscorlib.Object).Fields("*defaultTimeout:TimeSpan *maxTimeout:TimeSpan");
