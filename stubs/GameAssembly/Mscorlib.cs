@@ -11,7 +11,7 @@ namespace GameAssembly;
 public static unsafe class Mscorlib
 {
     const string A = "mscorlib.dll";
-    public static NClass Object, ValueType, String, Array, Exception, Byte, Int32, Type, Dictionary;
+    public static NClass Object, ValueType, String, Array, Exception, Byte, Int32, Type, Dictionary, Hashtable;
     static readonly Dictionary<NClass, nint> typeObjects = [];
 
     static NClass Value(string name, string field) => Def(A, "System", name, ValueType, true).Fields(field);
@@ -64,6 +64,16 @@ public static unsafe class Mscorlib
         Def(A, "System", "Action`2", multicast);
         Def(A, "System", "Func`2", multicast);
         Def(A, "System.Collections.Generic", "HashSet`1", Object);
+
+        Hashtable = Def(A, "System.Collections", "Hashtable", Object)
+            .M(".ctor()", (self, args) => Keep(self, new Dictionary<object, nint>()))
+            .M("get_Item(System.Object)", (self, args) => Table(self).GetValueOrDefault(KeyOf(args[0])))
+            .M("set_Item(System.Object,System.Object)", (self, args) => Table(self)[KeyOf(args[0])] = args[1])
+            .M("get_Count()", (self, args) => Box(Table(self).Count));
+        Def(A, "System.Text", "Encoding", Object)
+            .M("get_CodePage()", (self, args) => Box(Tag<System.Text.Encoding>(self).CodePage))
+            .M("GetBytes(System.String)", (self, args) => Bytes(Tag<System.Text.Encoding>(self).GetBytes(Str(args[0]) ?? throw new ArgumentNullException("s"))))
+            .M("GetString(System.Byte[])", (self, args) => Str(Tag<System.Text.Encoding>(self).GetString(Bytes(args[0]) ?? throw new ArgumentNullException("bytes"))));
 
         var handle = Value("RuntimeTypeHandle", "value:nint");
         Type = Def(A, "System", "Type", Object)
@@ -121,6 +131,14 @@ public static unsafe class Mscorlib
     /// <summary>A dictionary's entries: its keys as managed values, its values as object pointers or boxes.</summary>
     public static Dictionary<object, nint> Entries(nint dictionary) =>
         Tag<Dictionary<object, nint>>(dictionary) ?? Tag<Dictionary<object, nint>>(Tag(dictionary, new Dictionary<object, nint>()));
+
+    /// <summary>A hashtable's entries, keyed as KeyOf keys an object.</summary>
+    public static Dictionary<object, nint> Table(nint hashtable) => Tag<Dictionary<object, nint>>(hashtable);
+
+    public static nint NewHashtable() => Tag(New(Hashtable), new Dictionary<object, nint>());
+
+    /// <summary>An object as a managed key: a string's text, a box's bytes, else its pointer.</summary>
+    public static object KeyOf(nint obj) => obj == 0 ? throw new ArgumentNullException("key") : ClassOf(obj) is var c && c.IsValueType ? KeyOf(c, Unbox(obj)) : KeyOf(c, obj);
 
     /// <summary>An argument of the given class as a managed key: a string's text, a value's bytes, an object's pointer.</summary>
     public static object KeyOf(NClass c, nint arg) =>

@@ -92,6 +92,7 @@ public static unsafe partial class Native
         SystemTransactions.Register();
         FacepunchSqlite.Register();
         RustDemo.Register();
+        I18N.Register();
     }
 
     /// <summary>A body that does nothing: a constructor that leaves the fields at zero.</summary>
