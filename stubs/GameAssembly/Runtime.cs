@@ -93,6 +93,7 @@ public static unsafe partial class Native
         FacepunchSqlite.Register();
         RustDemo.Register();
         I18N.Register();
+        FacepunchSteamNetworking.Register();
     }
 
     /// <summary>A body that does nothing: a constructor that leaves the fields at zero.</summary>
