@@ -340,6 +340,7 @@ namespace Il2CppMono.Data.Sqlite
             // NativeClassPtr, so moving it later would make those lookups run against an unset
             // class pointer.
             Il2CppClassPointerStore<UnsafeNativeMethods>.NativeClassPtr = IL2CPP.GetIl2CppClass("Mono.Data.Sqlite.dll", "Mono.Data.Sqlite", "UnsafeNativeMethods");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnsafeNativeMethods>.NativeClassPtr);
             // Fields are looked up by name. Renaming a field in the game assembly would break this
             // binding even though the C# property here still compiles.
             UnsafeNativeMethods.NativeFieldInfoPtr_use_sqlite3_close_v2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnsafeNativeMethods>.NativeClassPtr, "use_sqlite3_close_v2");

@@ -11,7 +11,7 @@ namespace GameAssembly;
 public static unsafe class Mscorlib
 {
     const string A = "mscorlib.dll";
-    public static NClass Object, ValueType, String, Array, Exception, Byte, Int32, Type, Dictionary, Hashtable;
+    public static NClass Object, ValueType, String, Array, Exception, Byte, Int32, Type, Dictionary, Hashtable, List, Enumerator;
     static readonly Dictionary<NClass, nint> typeObjects = [];
 
     static NClass Value(string name, string field) => Def(A, "System", name, ValueType, true).Fields(field);
@@ -64,6 +64,26 @@ public static unsafe class Mscorlib
         Def(A, "System", "Action`2", multicast);
         Def(A, "System", "Func`2", multicast);
         Def(A, "System.Collections.Generic", "HashSet`1", Object);
+
+        var enumerator = Def(A, "System.Collections", "IEnumerator", Object);
+        Enumerator = Def(A, "System.Collections", "Enumerator", enumerator)
+            .M("MoveNext()", (self, args) => Box(Tag<IEnumerator<nint>>(self).MoveNext()))
+            .M("get_Current()", (self, args) => Tag<IEnumerator<nint>>(self).Current);
+        Def(A, "System.Collections.Generic", "IEnumerable`1", Object);
+        Def(A, "System.Collections.Generic", "IReadOnlyList`1", Object);
+        List = Def(A, "System.Collections.Generic", "List`1", Object)
+            .M(".ctor()", (self, args) => Keep(self, new List<nint>()))
+            .M("Add(T)", (self, args) =>
+            {
+                Items(self).Add(ValueOf(GenericArgs(self, List)[0], args[0]));
+                return 0;
+            })
+            .M("get_Count()", (self, args) => Box(Items(self).Count))
+            .M("get_Item(System.Int32)", (self, args) => Items(self)[*(int*)args[0]])
+            .M("GetEnumerator()", (self, args) => NewEnumerator(Items(self)));
+        Def(A, "System.Resources", "ResourceManager", Object);
+        Def(A, "System.Globalization", "CultureInfo", Object);
+        Def(A, "System", "IAsyncResult", Object);
 
         Hashtable = Def(A, "System.Collections", "Hashtable", Object)
             .M(".ctor()", (self, args) => Keep(self, new Dictionary<object, nint>()))
@@ -131,6 +151,15 @@ public static unsafe class Mscorlib
     /// <summary>A dictionary's entries: its keys as managed values, its values as object pointers or boxes.</summary>
     public static Dictionary<object, nint> Entries(nint dictionary) =>
         Tag<Dictionary<object, nint>>(dictionary) ?? Tag<Dictionary<object, nint>>(Tag(dictionary, new Dictionary<object, nint>()));
+
+    /// <summary>A list's items: object pointers, or boxes for values.</summary>
+    public static List<nint> Items(nint list) => Tag<List<nint>>(list) ?? Tag<List<nint>>(Tag(list, new List<nint>()));
+
+    /// <summary>A new native List of the element class over the given items.</summary>
+    public static nint NewList(NClass element, List<nint> items) => Tag(New(MakeGeneric(List, element)), items);
+
+    /// <summary>A native enumerator over the items as they stand when it moves.</summary>
+    public static nint NewEnumerator(IEnumerable<nint> items) => Tag(New(Enumerator), items.GetEnumerator());
 
     /// <summary>A hashtable's entries, keyed as KeyOf keys an object.</summary>
     public static Dictionary<object, nint> Table(nint hashtable) => Tag<Dictionary<object, nint>>(hashtable);

@@ -94,6 +94,7 @@ public static unsafe partial class Native
         RustDemo.Register();
         I18N.Register();
         FacepunchSteamNetworking.Register();
+        MonoDataSqlite.Register();
     }
 
     /// <summary>A body that does nothing: a constructor that leaves the fields at zero.</summary>

@@ -13,6 +13,10 @@ public static class Sqlite
 
     static Sqlite() => Batteries_V2.Init();
 
+    public static string Version => raw.sqlite3_libversion().utf8_to_string();
+
+    public static int VersionNumber => raw.sqlite3_libversion_number();
+
     /// <summary>Opens or creates the database file; returns its raw handle.</summary>
     public static nint Open(string path)
     {
@@ -29,9 +33,10 @@ public static class Sqlite
     public static sqlite3_stmt Statement(nint handle) =>
         statements.TryGetValue(handle, out var stmt) ? stmt : throw new InvalidOperationException("No such prepared statement");
 
-    public static void Close(nint handle)
+    /// <summary>Closes the connection: sqlite3_close_v2, or sqlite3_close when <paramref name="v2"/> is false.</summary>
+    public static void Close(nint handle, bool v2 = true)
     {
-        if (connections.TryRemove(handle, out var db)) Check(db, raw.sqlite3_close_v2(db));
+        if (connections.TryRemove(handle, out var db)) Check(db, v2 ? raw.sqlite3_close_v2(db) : raw.sqlite3_close(db));
     }
 
     /// <summary>Fails with SQLite's own message when <paramref name="rc"/> is an error code.</summary>
