@@ -86,6 +86,18 @@ public class IServerQuery : Il2CppObjectBase
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
+    [CallerCount(0)]
+    public unsafe virtual Il2CppSystem.Threading.Tasks.Task RunQueryAsync(double timeout)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr obj = default;
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&timeout);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RunQueryAsync_Public_Abstract_Virtual_New_Task_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+        Il2CppException.RaiseExceptionIfNecessary(obj);
+        return result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task(result);
+    }
+
     static IServerQuery()
     {
         // The class pointer must be stored before any method lookup, because every lookup below

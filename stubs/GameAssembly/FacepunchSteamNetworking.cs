@@ -172,6 +172,8 @@ static unsafe class FacepunchSteamNetworking
 /// <summary>Entry points of the stand-in network that the game itself would use and no wrapper offers.</summary>
 public static unsafe class NetworkHost
 {
+    static NetworkHost() => Start();
+
     /// <summary>A new, not yet started server (wrap it as SteamNetworking.Server), on a relay or a direct socket.</summary>
     public static nint NewServer(bool relay)
     {

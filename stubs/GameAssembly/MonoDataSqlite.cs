@@ -254,6 +254,8 @@ static unsafe class MonoDataSqlite
 /// use and no wrapper offers.</summary>
 public static class SqliteHost
 {
+    static SqliteHost() => Start();
+
     /// <summary>An engine open on the file (wrap it as SQLite3, or as SQLite3_UTF16 when <paramref name="utf16"/>).</summary>
     public static nint Open(string path, bool utf16 = false)
     {

@@ -11,7 +11,14 @@ namespace GameAssembly;
 public static unsafe class Mscorlib
 {
     const string A = "mscorlib.dll";
-    public static NClass Object, ValueType, String, Array, Exception, Byte, Int32, Type, Dictionary, Hashtable, List, Enumerator;
+    public static NClass Object, ValueType, String, Array, Exception, Byte, Int32, Type, Dictionary, Hashtable, List, Enumerator, Task;
+
+    /// <summary>A task's state: done or pending, and its result.</summary>
+    public sealed class TaskState
+    {
+        public bool Done;
+        public nint Result;
+    }
     static readonly Dictionary<NClass, nint> typeObjects = [];
 
     static NClass Value(string name, string field) => Def(A, "System", name, ValueType, true).Fields(field);
@@ -36,6 +43,7 @@ public static unsafe class Mscorlib
         Value("Double", "m_value:double");
         Value("IntPtr", "m_value:nint");
         Value("TimeSpan", "_ticks:long");
+        Value("DateTimeOffset", "m_dateTime:ulong m_offsetMinutes:short");
         Def(A, "System", "Attribute", Object);
         Exception = Def(A, "System", "Exception", Object).Fields("_message")
             .M("get_Message()", (self, args) => At<nint>(self, "_message"));
@@ -55,9 +63,7 @@ public static unsafe class Mscorlib
             .M("ToArray()", (self, args) => Bytes(Tag<System.IO.MemoryStream>(self).ToArray()));
 
         var @delegate = Def(A, "System", "Delegate", Object)
-            .S("Combine(System.Delegate,System.Delegate)", (self, args) =>
-                args[0] == 0 ? args[1] : args[1] == 0 ? args[0]
-                : Tag(New(ClassOf(args[0])), Tag<DelegateEntry[]>(args[0]).Concat(Tag<DelegateEntry[]>(args[1])).ToArray()))
+            .S("Combine(System.Delegate,System.Delegate)", (self, args) => Combine(args[0], args[1]))
             .S("Remove(System.Delegate,System.Delegate)", (self, args) => Remove(args[0], args[1]));
         var multicast = Def(A, "System", "MulticastDelegate", @delegate);
         Def(A, "System", "Action`1", multicast);
@@ -84,6 +90,12 @@ public static unsafe class Mscorlib
         Def(A, "System.Resources", "ResourceManager", Object);
         Def(A, "System.Globalization", "CultureInfo", Object);
         Def(A, "System", "IAsyncResult", Object);
+        Task = Def(A, "System.Threading.Tasks", "Task", Object).M("get_IsCompleted()", (self, args) => Box(Tag<TaskState>(self).Done));
+        Def(A, "System.Threading.Tasks", "Task`1", Task)
+            .M("get_Result()", (self, args) => Tag<TaskState>(self) is { Done: true } task ? task.Result : throw new InvalidOperationException("The task has not completed"));
+        Def("System.dll", "System.Net", "IPAddress", Object)
+            .S("Parse(System.String)", (self, args) => Tag(New(Class("System.Net.IPAddress")), System.Net.IPAddress.Parse(Str(args[0]) ?? throw new ArgumentNullException("ipString"))))
+            .M("ToString()", (self, args) => Str(Tag<System.Net.IPAddress>(self).ToString()));
 
         Hashtable = Def(A, "System.Collections", "Hashtable", Object)
             .M(".ctor()", (self, args) => Keep(self, new Dictionary<object, nint>()))
@@ -119,8 +131,12 @@ public static unsafe class Mscorlib
             .M("get_Count()", (self, args) => Box(Entries(self).Count));
     }
 
+    /// <summary>Delegate.Combine: a new delegate running a's entries, then b's.</summary>
+    public static nint Combine(nint a, nint b) =>
+        a == 0 ? b : b == 0 ? a : Tag(New(ClassOf(a)), Tag<DelegateEntry[]>(a).Concat(Tag<DelegateEntry[]>(b)).ToArray());
+
     /// <summary>Delegate.Remove: the last run of the value's entries leaves the source's list; no entry left gives 0.</summary>
-    static nint Remove(nint source, nint value)
+    public static nint Remove(nint source, nint value)
     {
         if (source == 0 || value == 0) return source;
         var list = Tag<DelegateEntry[]>(source);
@@ -151,6 +167,12 @@ public static unsafe class Mscorlib
     /// <summary>A dictionary's entries: its keys as managed values, its values as object pointers or boxes.</summary>
     public static Dictionary<object, nint> Entries(nint dictionary) =>
         Tag<Dictionary<object, nint>>(dictionary) ?? Tag<Dictionary<object, nint>>(Tag(dictionary, new Dictionary<object, nint>()));
+
+    /// <summary>A new task, of Task`1 of the result class or, without one, a plain Task; done when <paramref name="done"/>.</summary>
+    public static nint NewTask(NClass result, bool done = false, nint value = 0) =>
+        Tag(New(result == null ? Task : MakeGeneric(Class("System.Threading.Tasks.Task`1"), result)), new TaskState { Done = done, Result = value });
+
+    public static void Complete(nint task, nint result) => (Tag<TaskState>(task).Result, Tag<TaskState>(task).Done) = (result, true);
 
     /// <summary>A list's items: object pointers, or boxes for values.</summary>
     public static List<nint> Items(nint list) => Tag<List<nint>>(list) ?? Tag<List<nint>>(Tag(list, new List<nint>()));

@@ -95,10 +95,15 @@ public static unsafe partial class Native
         I18N.Register();
         FacepunchSteamNetworking.Register();
         MonoDataSqlite.Register();
+        RustPlatformCommon.Register();
+        Platform.Register();
     }
 
     /// <summary>A body that does nothing: a constructor that leaves the fields at zero.</summary>
     public static readonly Body Nothing = (self, args) => 0;
+
+    /// <summary>Makes sure every table is registered: the entry points call it before they use one.</summary>
+    internal static void Start() { }
 
     public static nint Alloc(int size) => (nint)NativeMemory.AllocZeroed((nuint)Math.Max(size, 1));
 

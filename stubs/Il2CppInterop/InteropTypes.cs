@@ -113,11 +113,17 @@ namespace Il2CppInterop.Runtime
             return Il2CppObjectPool.Get<T>(Native.NewDelegate(Il2CppClassPointerStore<T>.NativeClassPtr, @delegate, call));
         }
 
-        static object FromNative(Type type, IntPtr arg) =>
-            type == typeof(string) ? IL2CPP.Il2CppStringToManaged(arg)
-            : type == typeof(bool) ? *(bool*)arg
-            : type.IsValueType ? System.Runtime.InteropServices.Marshal.PtrToStructure(arg, type)
-            : arg == IntPtr.Zero ? null : Activator.CreateInstance(type, arg);
+        /// <summary>A native argument as the parameter's type: a value is read from its data, a
+        /// native value type (a pointer to its data) is boxed for its proxy.</summary>
+        static object FromNative(Type type, IntPtr arg)
+        {
+            if (type == typeof(string)) return IL2CPP.Il2CppStringToManaged(arg);
+            if (type == typeof(bool)) return *(bool*)arg;
+            if (type.IsValueType) return System.Runtime.InteropServices.Marshal.PtrToStructure(arg, type);
+            var klass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetField("NativeClassPtr").GetValue(null);
+            if (arg != IntPtr.Zero && Native.Class(klass) is { IsValueType: true }) arg = IL2CPP.il2cpp_value_box(klass, (void*)arg);
+            return arg == IntPtr.Zero ? null : Activator.CreateInstance(type, arg);
+        }
 
         static IntPtr ToNative(object value) => value switch
         {
