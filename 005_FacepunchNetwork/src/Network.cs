@@ -55,12 +55,12 @@ namespace Network
 
         public unsafe virtual bool IsConnected()
         {
-            return *(bool*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_IsConnected_Public_Virtual_Boolean_0, null));
+            return *(bool*)IL2CPP.il2cpp_object_unbox(Invoke(this, NativeMethodInfoPtr_IsConnected_Public_Virtual_Boolean_0, null));
         }
 
         public unsafe virtual void Cycle()
         {
-            Invoke(NativeMethodInfoPtr_Cycle_Public_Virtual_Void_0, null);
+            Invoke(this, NativeMethodInfoPtr_Cycle_Public_Virtual_Void_0, null);
         }
 
         public unsafe virtual void Send(SendInfo sendinfo, MemoryStream data)
@@ -68,29 +68,29 @@ namespace Network
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(sendinfo));
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
-            Invoke(NativeMethodInfoPtr_Send_Public_Virtual_Void_SendInfo_MemoryStream_0, args);
+            Invoke(this, NativeMethodInfoPtr_Send_Public_Virtual_Void_SendInfo_MemoryStream_0, args);
         }
 
         public unsafe virtual string GetDebug(Connection connection)
         {
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(connection);
-            return IL2CPP.Il2CppStringToManaged(Invoke(NativeMethodInfoPtr_GetDebug_Public_Virtual_String_Connection_0, args));
+            return IL2CPP.Il2CppStringToManaged(Invoke(this, NativeMethodInfoPtr_GetDebug_Public_Virtual_String_Connection_0, args));
         }
 
         public unsafe virtual int GetLastPing()
         {
-            return *(int*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_GetLastPing_Public_Virtual_Int32_0, null));
+            return *(int*)IL2CPP.il2cpp_object_unbox(Invoke(this, NativeMethodInfoPtr_GetLastPing_Public_Virtual_Int32_0, null));
         }
 
         /// <summary>
-        /// Invokes the override of the native method for this object's class and rethrows a native
-        /// failure.
+        /// Invokes the override of the native method for the object's class and rethrows a native
+        /// failure. Server's members go through it too.
         /// </summary>
-        private protected unsafe IntPtr Invoke(IntPtr method, IntPtr* args)
+        internal static unsafe IntPtr Invoke(Il2CppSystem.Object self, IntPtr method, IntPtr* args)
         {
             IntPtr exception = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(self), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(self), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }
@@ -131,37 +131,37 @@ namespace Network
         {
             get
             {
-                return IL2CPP.Il2CppStringToManaged(Invoke(NativeMethodInfoPtr_get_ProtocolId_Public_Virtual_String_0, null));
+                return IL2CPP.Il2CppStringToManaged(Client.Invoke(this, NativeMethodInfoPtr_get_ProtocolId_Public_Virtual_String_0, null));
             }
         }
 
         public unsafe virtual bool IsConnected()
         {
-            return *(bool*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_IsConnected_Public_Virtual_Boolean_0, null));
+            return *(bool*)IL2CPP.il2cpp_object_unbox(Client.Invoke(this, NativeMethodInfoPtr_IsConnected_Public_Virtual_Boolean_0, null));
         }
 
         public unsafe virtual bool Start()
         {
-            return *(bool*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_Start_Public_Virtual_Boolean_0, null));
+            return *(bool*)IL2CPP.il2cpp_object_unbox(Client.Invoke(this, NativeMethodInfoPtr_Start_Public_Virtual_Boolean_0, null));
         }
 
         public unsafe virtual void Stop(string shutdownMsg)
         {
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(shutdownMsg);
-            Invoke(NativeMethodInfoPtr_Stop_Public_Virtual_Void_String_0, args);
+            Client.Invoke(this, NativeMethodInfoPtr_Stop_Public_Virtual_Void_String_0, args);
         }
 
         public unsafe virtual void Disconnect(Connection cn)
         {
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(cn);
-            Invoke(NativeMethodInfoPtr_Disconnect_Public_Virtual_Void_Connection_0, args);
+            Client.Invoke(this, NativeMethodInfoPtr_Disconnect_Public_Virtual_Void_Connection_0, args);
         }
 
         public unsafe virtual void Cycle()
         {
-            Invoke(NativeMethodInfoPtr_Cycle_Public_Virtual_Void_0, null);
+            Client.Invoke(this, NativeMethodInfoPtr_Cycle_Public_Virtual_Void_0, null);
         }
 
         public unsafe virtual void Send(SendInfo sendinfo, MemoryStream data)
@@ -169,33 +169,21 @@ namespace Network
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(sendinfo));
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
-            Invoke(NativeMethodInfoPtr_Send_Public_Virtual_Void_SendInfo_MemoryStream_0, args);
+            Client.Invoke(this, NativeMethodInfoPtr_Send_Public_Virtual_Void_SendInfo_MemoryStream_0, args);
         }
 
         public unsafe virtual string GetDebug(Connection connection)
         {
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(connection);
-            return IL2CPP.Il2CppStringToManaged(Invoke(NativeMethodInfoPtr_GetDebug_Public_Virtual_String_Connection_0, args));
+            return IL2CPP.Il2CppStringToManaged(Client.Invoke(this, NativeMethodInfoPtr_GetDebug_Public_Virtual_String_Connection_0, args));
         }
 
         public unsafe virtual int GetAveragePing(Connection connection)
         {
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(connection);
-            return *(int*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_GetAveragePing_Public_Virtual_Int32_Connection_0, args));
-        }
-
-        /// <summary>
-        /// Invokes the override of the native method for this object's class and rethrows a native
-        /// failure.
-        /// </summary>
-        private protected unsafe IntPtr Invoke(IntPtr method, IntPtr* args)
-        {
-            IntPtr exception = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result;
+            return *(int*)IL2CPP.il2cpp_object_unbox(Client.Invoke(this, NativeMethodInfoPtr_GetAveragePing_Public_Virtual_Int32_Connection_0, args));
         }
     }
 }

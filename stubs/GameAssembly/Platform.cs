@@ -275,19 +275,19 @@ static unsafe class Platform
             .M("get_WorkshopId", Read<Item>(i => i.Definition.WorkshopId))
             .M("get_ItemShortName", Read<Item>(i => i.Definition.ShortName));
         definitionClass = Def(A, N, "ItemDefinition", Mscorlib.Object)
-            .M("get_DefinitionId", Read<(State P, ItemDefinition D)>(x => x.D.Id))
-            .M("get_Name", Read<(State P, ItemDefinition D)>(x => x.D.Name))
-            .M("get_Description", Read<(State P, ItemDefinition D)>(x => x.D.Description))
-            .M("get_Type", Read<(State P, ItemDefinition D)>(x => x.D.Type))
-            .M("get_IconUrl", Read<(State P, ItemDefinition D)>(x => x.D.IconUrl))
-            .M("get_LocalPrice", Read<(State P, ItemDefinition D)>(x => x.D.Price))
-            .M("get_LocalPriceFormatted", Read<(State P, ItemDefinition D)>(x => (x.D.Price / 100m).ToString("0.00", CultureInfo.InvariantCulture)))
-            .M("get_PriceCategory", Read<(State P, ItemDefinition D)>(x => x.D.PriceCategory))
-            .M("get_IsGenerator", Read<(State P, ItemDefinition D)>(x => x.D.IsGenerator))
-            .M("get_IsMarketable", Read<(State P, ItemDefinition D)>(x => x.D.IsMarketable))
-            .M("get_ItemShortName", Read<(State P, ItemDefinition D)>(x => x.D.ShortName))
-            .M("get_WorkshopId", Read<(State P, ItemDefinition D)>(x => x.D.WorkshopId))
-            .M("get_WorkshopDownload", Read<(State P, ItemDefinition D)>(x => x.D.WorkshopDownload))
+            .M("get_DefinitionId", Of(d => d.Id))
+            .M("get_Name", Of(d => d.Name))
+            .M("get_Description", Of(d => d.Description))
+            .M("get_Type", Of(d => d.Type))
+            .M("get_IconUrl", Of(d => d.IconUrl))
+            .M("get_LocalPrice", Of(d => d.Price))
+            .M("get_LocalPriceFormatted", Of(d => (d.Price / 100m).ToString("0.00", CultureInfo.InvariantCulture)))
+            .M("get_PriceCategory", Of(d => d.PriceCategory))
+            .M("get_IsGenerator", Of(d => d.IsGenerator))
+            .M("get_IsMarketable", Of(d => d.IsMarketable))
+            .M("get_ItemShortName", Of(d => d.ShortName))
+            .M("get_WorkshopId", Of(d => d.WorkshopId))
+            .M("get_WorkshopDownload", Of(d => d.WorkshopDownload))
             .M("GetRecipesContainingThis", Read<(State P, ItemDefinition D)>(x => Mscorlib.NewList(recipe,
                 x.P.Catalog.SelectMany(output => output.Recipes.Where(r => r.Any(i => i.DefinitionId == x.D.Id)).Select(r => Tag(New(recipe), (output, r)))).ToList())));
 
@@ -340,6 +340,9 @@ static unsafe class Platform
 
     /// <summary>A body answering from the object's kept state.</summary>
     static Body Read<T>(Func<T, object> get) => (self, args) => Out(get(Tag<T>(self)));
+
+    /// <summary>A body of an item definition answering from it.</summary>
+    static Body Of(Func<ItemDefinition, object> get) => Read<(State P, ItemDefinition D)>(x => get(x.D));
 
     /// <summary>A body of the service answering from its state; the service must be initialized.</summary>
     static Body Read(Func<State, object> get) => (self, args) => Out(get(Valid(self)));

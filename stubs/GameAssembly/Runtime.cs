@@ -74,7 +74,7 @@ public sealed class NativeException(nint obj) : Exception(Native.ExceptionMessag
     public nint Object { get; } = obj;
 }
 
-public static unsafe partial class Native
+public static unsafe class Native
 {
     public const int Header = 16;
     static readonly object Sync = new();
