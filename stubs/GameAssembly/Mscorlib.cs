@@ -2,7 +2,6 @@
 // exceptions that the proxies of every part build on. Not the real native code.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using static GameAssembly.Native;
 
@@ -19,6 +18,7 @@ public static unsafe class Mscorlib
         public bool Done;
         public nint Result;
     }
+
     static readonly Dictionary<NClass, nint> typeObjects = [];
 
     static NClass Value(string name, string field) => Def(A, "System", name, ValueType, true).Fields(field);
@@ -98,9 +98,7 @@ public static unsafe class Mscorlib
             .M("ToString()", (self, args) => Str(Tag<System.Net.IPAddress>(self).ToString()));
 
         Hashtable = Def(A, "System.Collections", "Hashtable", Object)
-            .M(".ctor()", (self, args) => Keep(self, new Dictionary<object, nint>()))
             .M("get_Item(System.Object)", (self, args) => Table(self).GetValueOrDefault(KeyOf(args[0])))
-            .M("set_Item(System.Object,System.Object)", (self, args) => Table(self)[KeyOf(args[0])] = args[1])
             .M("get_Count()", (self, args) => Box(Table(self).Count));
         Def(A, "System.Text", "Encoding", Object)
             .M("get_CodePage()", (self, args) => Box(Tag<System.Text.Encoding>(self).CodePage))
@@ -116,7 +114,6 @@ public static unsafe class Mscorlib
             .M("MakeGenericMethod(System.Type[])", (self, args) => MethodObject(MakeGenericMethod(Tag<NMethod>(self), Refs(args[0]).Select(Tag<NClass>).ToArray())));
 
         Dictionary = Def(A, "System.Collections.Generic", "Dictionary`2", Object)
-            .M(".ctor()", (self, args) => { Entries(self); return 0; })
             .M("Add(TKey,TValue)", (self, args) =>
             {
                 var types = GenericArgs(self, Dictionary);
