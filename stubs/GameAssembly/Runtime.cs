@@ -63,7 +63,6 @@ public sealed class NMethod
     public NClass Owner;
     public bool IsStatic;
     public Body Body;
-    public NClass[] GenericArgs = [];
 
     public override string ToString() => $"{Owner}::{Name}";
 }
@@ -214,7 +213,7 @@ public static unsafe class Native
         lock (Sync)
         {
             if (genericMethods.TryGetValue(key, out var known)) return known;
-            var m = new NMethod { Ptr = Alloc(8), Owner = def.Owner, Token = def.Token, Name = def.Name, Body = def.Body, IsStatic = def.IsStatic, GenericArgs = args };
+            var m = new NMethod { Ptr = Alloc(8), Owner = def.Owner, Token = def.Token, Name = def.Name, Body = def.Body, IsStatic = def.IsStatic };
             methods[m.Ptr] = m;
             return genericMethods[key] = m;
         }
@@ -447,9 +446,9 @@ public static unsafe class Native
     /// <summary>The reflection object of a method (System.Reflection.MethodInfo).</summary>
     public static nint MethodObject(NMethod m) => Tag(New(Class("System.Reflection.MethodInfo")), m);
 
-    public static nint NewException(string message, NClass c = null)
+    public static nint NewException(string message)
     {
-        var o = New(c ?? Mscorlib.Exception);
+        var o = New(Mscorlib.Exception);
         At<nint>(o, "_message") = Str(message);
         return o;
     }
