@@ -37,6 +37,7 @@ public class RustDemoTests
         var reader = Reader.FromFile(path);
         Assert.Equal(Path.GetFileName(path), reader.Name);
         Assert.NotNull(reader.Header);
+        reader.ReadHeader();
         var first = reader.ReadPacket();
         Assert.Equal((reader.startPosition, 2, 0L), (first.Position, first.Size, first.Time));
         reader.ReadPacket();
@@ -107,6 +108,9 @@ public class RustDemoTests
         while (reader.ReadPacket().isValid) { }
         Assert.Equal((3, 2), (PlaybackStats.Packets, PlaybackStats.Frames));
         Assert.Equal((TimeSpan.FromMilliseconds(50).Ticks, TimeSpan.FromMilliseconds(80).Ticks), (PlaybackStats.TotalTime._ticks, PlaybackStats.DemoLength._ticks));
+        reader.ResetToStart();
+        while (reader.ReadPacket().isValid) { }
+        Assert.Equal((6, 4), (PlaybackStats.Packets, PlaybackStats.Frames));
         PlaybackStats.Reset();
         Assert.Equal((0, 0, 0L), (PlaybackStats.Packets, PlaybackStats.Frames, PlaybackStats.TotalTime._ticks));
     }

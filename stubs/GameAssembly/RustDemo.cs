@@ -2,8 +2,10 @@
 // the stand-in's own layout, read little-endian with a BinaryReader:
 //   Defines.Ident (a BinaryReader string), then the DemoHeader: version (int32), length in ms (int64);
 //   then records to the end of the stream: Time in ms (int64), Size (int32), Data (Size bytes).
-// startPosition is where the records begin; a Packet's Position is its record's offset. The index
-// holds a keyframe (time, offset) for the first record of each time. Not the real native code.
+// ReadHeader reads the header from the stream's start; startPosition is where the records begin; a
+// Packet's Position is its record's offset. A frame begins at the record at startPosition and at each
+// record whose time differs from the one before. The index holds a keyframe (time, offset) for the
+// first record of each time. Not the real native code.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -85,7 +87,7 @@ static unsafe class RustDemo
 
     static BinaryReader Binary(nint r) => Tag<BinaryReader>(At<nint>(r, "reader"));
 
-    /// <summary>Reader(name, stream): keeps both, puts a BinaryReader over the stream and reads the header.</summary>
+    /// <summary>Reader(name, stream): keeps both, puts a BinaryReader over the stream and reads the header from its start.</summary>
     static nint Construct(nint self, nint name, nint stream)
     {
         At<nint>(self, Name) = name;
@@ -100,6 +102,7 @@ static unsafe class RustDemo
         ClassInit(defines);
         var ident = Str(Static<nint>(defines, "Ident"));
         var r = Binary(self);
+        Stream(self).Position = 0;
         string found;
         try
         {
@@ -128,14 +131,15 @@ static unsafe class RustDemo
         if (stream.Position >= stream.Length) return box;
         var data = Unbox(box);
         var r = Binary(self);
-        AtData<long>(data, packet, "Position") = stream.Position;
+        var position = AtData<long>(data, packet, "Position") = stream.Position;
         var time = AtData<long>(data, packet, "Time") = r.ReadInt64();
         var size = AtData<int>(data, packet, "Size") = r.ReadInt32();
         var bytes = r.ReadBytes(size);
         if (bytes.Length < size) throw new EndOfStreamException("The recording ends inside a packet");
         AtData<nint>(data, packet, "Data") = Bytes(bytes);
         ClassInit(stats);
-        if (Static<int>(stats, "Packets")++ == 0 || time != At<long>(self, CurrentTime)) Static<int>(stats, "Frames")++;
+        Static<int>(stats, "Packets")++;
+        if (position == At<long>(self, StartPosition) || time != At<long>(self, CurrentTime)) Static<int>(stats, "Frames")++;
         Static<long>(stats, "TotalTime") = time * TicksPerMs;
         At<long>(self, CurrentTime) = time;
         return box;
