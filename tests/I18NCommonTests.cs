@@ -24,6 +24,10 @@ public class I18NCommonTests
         var manager = Manager.PrimaryManager;
         Assert.Equal("CP932", Handlers.GetAlias("shift_jis"));
         Assert.Equal(manager.GetEncoding("Shift-JIS").Pointer, manager.GetEncoding("cp932").Pointer);
+        Assert.Equal("CP28592", Handlers.GetAlias("iso_8859_2"));
+        var koi8 = manager.GetEncoding("KOI8-R");
+        Assert.Equal(20866, koi8.CodePage);
+        Assert.Equal(Encoding.GetEncoding(20866).GetBytes("Мир"), koi8.GetBytes("Мир").ToArray());
     }
 
     [Fact]

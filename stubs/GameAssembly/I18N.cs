@@ -2,7 +2,8 @@
 // are .NET's code pages (System.Text.CodePagesEncodingProvider): one handler class "CP<code page>"
 // per code page served, in namespace I18N.Encodings of I18N.dll. A name is normalised to lower case
 // with '-' as '_'; the aliases map each encoding's normalised names (its handler's, its web, header
-// and body names) to the handler. Not the real native code.
+// and body names) to the handler; a header or body name only where .NET gives that name to the page
+// itself, so no page takes a name another page owns. Not the real native code.
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
@@ -69,8 +70,10 @@ static unsafe class I18N
         foreach (var info in CodePagesEncodingProvider.Instance.GetEncodings())
         {
             var encoding = info.GetEncoding();
-            foreach (var name in new[] { $"CP{info.CodePage}", info.Name, encoding.WebName, encoding.HeaderName, encoding.BodyName })
-                Mscorlib.Table(aliases).TryAdd(Normalize(name), Str($"CP{info.CodePage}"));
+            foreach (var name in new[] { $"CP{info.CodePage}", info.Name, encoding.WebName })
+                Mscorlib.Table(aliases)[Normalize(name)] = Str($"CP{info.CodePage}");
+            foreach (var name in new[] { encoding.HeaderName, encoding.BodyName })
+                if (Encoding.GetEncoding(name).CodePage == info.CodePage) Mscorlib.Table(aliases).TryAdd(Normalize(name), Str($"CP{info.CodePage}"));
         }
         return 0;
     }
