@@ -437,10 +437,11 @@ static unsafe class Platform
     }
 
     /// <summary>Crafts the output from owned inputs that satisfy one of its recipes: uses them up and adds
-    /// the output. Inputs that satisfy no recipe fail and change nothing.</summary>
+    /// the output. Each input counts once, however often it is listed. Inputs that satisfy no recipe
+    /// fail and change nothing.</summary>
     static nint Craft(State p, nint inputs, nint output)
     {
-        var given = Mscorlib.Items(inputs != 0 ? inputs : throw new ArgumentNullException("inputs"));
+        var given = Mscorlib.Items(inputs != 0 ? inputs : throw new ArgumentNullException("inputs")).Distinct().ToList();
         var target = Tag<(State P, ItemDefinition D)>(output).D ?? throw new ArgumentNullException("output");
         var recipe = target.Recipes.FirstOrDefault(r => r.All(need =>
             given.Where(i => p.Owned.Contains(i) && Tag<Item>(i).Definition.Id == need.DefinitionId).Sum(i => Tag<Item>(i).Quantity) >= need.Quantity))
