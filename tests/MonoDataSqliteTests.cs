@@ -106,9 +106,10 @@ public class MonoDataSqliteTests
         Run(engine, "CREATE TABLE t (x)");
         Run(engine, "BEGIN");
         Run(engine, "INSERT INTO t VALUES (1)");
+        var statement = new SqliteStatement(SqliteHost.Prepare(engine.Pointer, "SELECT x FROM t", out var handle));
+        Assert.True(engine.Step(statement));
         SQLiteBase.ResetConnection(engine._sql);
         Assert.False(Exists(engine, "SELECT 1 FROM t"));
-        var statement = new SqliteStatement(SqliteHost.Prepare(engine.Pointer, "SELECT 1", out var handle));
         SQLiteBase.FinalizeStatement(new SqliteStatementHandle(handle));
         Assert.Throws<Il2CppException>(() => engine.Step(statement));
         SQLiteBase.CloseConnection(engine._sql);

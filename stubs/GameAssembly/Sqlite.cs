@@ -17,11 +17,12 @@ public static class Sqlite
 
     public static int VersionNumber => raw.sqlite3_libversion_number();
 
-    /// <summary>Opens or creates the database file; returns its raw handle.</summary>
+    /// <summary>Opens or creates the database file, its open statements walkable with sqlite3_next_stmt; returns its raw handle.</summary>
     public static nint Open(string path)
     {
         var rc = raw.sqlite3_open(path, out var db);
         if (rc != raw.SQLITE_OK) throw new InvalidOperationException(raw.sqlite3_errmsg(db).utf8_to_string());
+        db.enable_sqlite3_next_stmt(true);
         var handle = db.DangerousGetHandle();
         connections[handle] = db;
         return handle;
