@@ -69,11 +69,11 @@ static unsafe class I18N
         var aliases = Static<nint>(handlers, "aliases") = Mscorlib.NewHashtable();
         foreach (var info in CodePagesEncodingProvider.Instance.GetEncodings())
         {
-            var encoding = info.GetEncoding();
-            foreach (var name in new[] { $"CP{info.CodePage}", info.Name, encoding.WebName })
-                Mscorlib.Table(aliases)[Normalize(name)] = Str($"CP{info.CodePage}");
+            var (encoding, handler) = (info.GetEncoding(), $"CP{info.CodePage}");
+            foreach (var name in new[] { handler, info.Name, encoding.WebName })
+                Mscorlib.Table(aliases)[Normalize(name)] = Str(handler);
             foreach (var name in new[] { encoding.HeaderName, encoding.BodyName })
-                if (Encoding.GetEncoding(name).CodePage == info.CodePage) Mscorlib.Table(aliases).TryAdd(Normalize(name), Str($"CP{info.CodePage}"));
+                if (Encoding.GetEncoding(name).CodePage == info.CodePage) Mscorlib.Table(aliases).TryAdd(Normalize(name), Str(handler));
         }
         return 0;
     }
